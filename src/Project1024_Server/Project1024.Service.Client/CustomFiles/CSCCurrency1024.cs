@@ -1,0 +1,25 @@
+using System;
+using Welravia.Web.Utils;
+using CUser = Welravia.Web.Framework.CUser;
+using Project1024.Business.Service;
+using Project1024.Business.Entities;
+using Welravia.Library.Entities;
+using Project1024.Service.Client.Generated;
+
+namespace Project1024.Service.Client
+{
+    [Serializable]
+    public class CSCCurrency1024 : CSCCurrency1024Base
+    {
+        internal static CSCCurrency1024 _instance;
+
+        public static new CSCCurrency1024 Instance()
+        {
+            if (_instance == null)
+            {
+                _instance = new CSCCurrency1024();
+            }
+            return _instance;
+        }
+    }
+}
