@@ -1,7 +1,6 @@
 using System;
 using Welravia.Web.Utils;
 using CUser = Welravia.Web.Framework.CUser;
-using Welravia.Business.Entities;
 using Welravia.Library.Entities;
 using Project1024.Service.Client.Generated;
 using Project1024.Business.Service;

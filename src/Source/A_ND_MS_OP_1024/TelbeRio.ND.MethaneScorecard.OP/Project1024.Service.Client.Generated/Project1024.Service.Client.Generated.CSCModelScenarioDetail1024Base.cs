@@ -1,13 +1,11 @@
 using Welravia.Library;
 using Welravia.Library.Entities;
-using Welravia.Library.Exceptions;
 
 using Project1024.Business.Entities;
 using Project1024.Business.Service;
 
 namespace Project1024.Service.Client.Generated {
     using Project1024.Service.Client;
-    using Base.Service.Client;
     using Welravia.Web.Utils;
     
     public class CSCModelScenarioDetail1024Base {
