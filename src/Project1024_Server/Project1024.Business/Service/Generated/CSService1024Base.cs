@@ -10,7 +10,7 @@ using Welravia.Web.Utils;
 namespace Project1024.Business.Service.Generated
 {
 	// What a service does for the services whose entities name its entity as a parent.
-	public interface IParentService1024
+	internal interface IParentService1024
 	{
 		CEntityBase Load(int key, bool deepLoad, DbTransaction transaction);
 		int SaveParent(int authUserID, CEAppSettings appSettings, CEntityBase entity, string saveComment, DbTransaction transaction);
@@ -25,7 +25,7 @@ namespace Project1024.Business.Service.Generated
 		readonly string[] _keys;
 		readonly bool _numbered;
 		protected string[] ForeignKeys = new string[0];
-		protected readonly List<(string Property, string Column, IParentService1024 Service)> Parents = new List<(string, string, IParentService1024)>();
+		internal readonly List<(string Property, string Column, IParentService1024 Service)> Parents = new List<(string, string, IParentService1024)>();
 
 		// numbered: the one key is numbered by the store, 0 on a new entity.
 		protected CSService1024Base(bool numbered, params string[] keys)
@@ -52,7 +52,7 @@ namespace Project1024.Business.Service.Generated
 		}
 
 		// Inserts the entity, or updates the row with its key; with deepSave its attached parents are saved first and give their keys.
-		public T Save(int authUserID, CEAppSettings appSettings, T entity, string saveComment, bool deepSave, DbTransaction transaction)
+		internal T Save(int authUserID, CEAppSettings appSettings, T entity, string saveComment, bool deepSave, DbTransaction transaction)
 		{
 			return CStore1024.Run(transaction, tx =>
 			{

@@ -8,7 +8,7 @@ using Microsoft.Data.Sqlite;
 namespace Project1024.Business.Service.Generated
 {
 	// The SQLite store: PROJECT1024_DB is its connection string; Schema.sql is applied when it is first opened.
-	public static class CStore1024
+	internal static class CStore1024
 	{
 		static readonly HashSet<string> _ready = new HashSet<string>();
 
