@@ -70,15 +70,15 @@ namespace Project1024.Business.Service.Generated
 			{
 				using (var reader = command.ExecuteReader())
 				{
+					var properties = Enumerable.Range(0, reader.FieldCount).Select(i => typeof(T).GetProperty(reader.GetName(i))).ToArray();
 					while (reader.Read())
 					{
 						var row = new T();
-						for (int i = 0; i < reader.FieldCount; i++)
+						for (int i = 0; i < properties.Length; i++)
 						{
-							var property = typeof(T).GetProperty(reader.GetName(i));
-							if (property != null && !reader.IsDBNull(i))
+							if (properties[i] != null && !reader.IsDBNull(i))
 							{
-								property.SetValue(row, Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
+								properties[i].SetValue(row, Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(properties[i].PropertyType) ?? properties[i].PropertyType));
 							}
 						}
 						list.Add(row);
