@@ -61,7 +61,8 @@ namespace Project1024.Business.Service
 			return CStore1024.Run(transaction, tx =>
 			{
 				var args = new Dictionary<string, object> { ["@ScenarioID"] = ScenarioID, ["@IsDefault"] = IsDefault };
-				if (CStore1024.Select<CModelScenario1024, CModelScenario1024s>(tx, Scenarios, " AND ScenarioID = @ScenarioID", args, "ScenarioID", 0, 1).Count == 0)
+				CModelScenario1024 Read() => CStore1024.Select<CModelScenario1024, CModelScenario1024s>(tx, Scenarios, " AND ScenarioID = @ScenarioID", args, "ScenarioID", 0, 1).FirstOrDefault();
+				if (Read() == null)
 				{
 					return null;
 				}
@@ -69,7 +70,7 @@ namespace Project1024.Business.Service
 					+ " JOIN ModelScenario s ON s.ScenarioID = @ScenarioID AND o.UserID = s.UserID AND o.ModelID IS s.ModelID);"
 					+ " UPDATE ModelScenarioDetail1024 SET IsDefault = @IsDefault WHERE Scenario_ID = @ScenarioID", args);
 				CStore1024.History(tx, "ModelScenarioDetail1024", ScenarioID.ToString(), authUserID, saveComment);
-				return (CEModelScenario)CStore1024.Select<CModelScenario1024, CModelScenario1024s>(tx, Scenarios, " AND ScenarioID = @ScenarioID", args, "ScenarioID", 0, 1)[0];
+				return (CEModelScenario)Read();
 			});
 		}
 

@@ -58,7 +58,7 @@ namespace Project1024.Business.Service.Generated
 			{
 				foreach (var parent in Parents)
 				{
-					if (deepSave && typeof(T).GetProperty(parent.Property).GetValue(entity) is CEntityBase value)
+					if (deepSave && Get(entity, parent.Property) is CEntityBase value)
 					{
 						Set(entity, parent.Column, parent.Service.SaveParent(authUserID, appSettings, value, saveComment, tx));
 					}
